@@ -1,0 +1,24 @@
+/*
+ * Account EDI import result: nullable ids for the record and the imported file, counts of inserted
+ * and failed entries, and camposAdicionais as plain text.
+ */
+namespace Repositorio.Entidades.Funcoes
+{
+    public class fnc_contacorrente_processar_importacao_arquivoedi
+    {
+        //json de retorno
+        public bool erro { get; set; }
+        public string mensagem { get; set; }
+
+        public long? id { get; set; }
+
+        public long? idArquivoEdiImportado { get; set; }
+
+        public int? countArquivoInserido { get; set; }
+
+        public int? countArquivoErros { get; set; }
+
+        public string camposAdicionais { get; set; }
+
+    }
+}
