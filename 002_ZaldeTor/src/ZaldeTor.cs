@@ -1,5 +1,3 @@
-using Repositorio.Entities.ValidaDocumento;
-using Repositorio.Services.Maintenance;
 using Repositorio.Services.ProcessamentoDocumentoEletronico;
 using Repositorio.Util;
 using System;

@@ -463,4 +463,27 @@ namespace Repositorio.Entidades.PelvivioIDEEService.MULTICTE
             }
         }
     }
+    
+    /// <summary>
+    /// Payload of the period answer: its documents, each a CTe element in the CTe data-contract
+    /// namespace, read in the order they arrive. No CTe element leaves the array null.
+    /// </summary>
+    [System.SerializableAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://schemas.datacontract.org/2004/07/SGT.WebService")]
+    public class Objeto
+    {
+        
+        private CTe[] cTeField;
+        
+        [System.Xml.Serialization.XmlElementAttribute("CTe", Namespace="http://schemas.datacontract.org/2004/07/Dominio.ObjetosDeValor.WebService.CTe")]
+        public CTe[] CTe {
+            get {
+                return this.cTeField;
+            }
+            set {
+                this.cTeField = value;
+            }
+        }
+    }
 }

@@ -1,0 +1,24 @@
+using System;
+using System.Diagnostics;
+using System.Linq;
+using Repositorio.Util;
+using Xunit;
+
+namespace Tests
+{
+    // Under Mono the test command sets MONO_EVENTLOG_TYPE=local:<dir>, so the entries land in files.
+    public class EventoWindowsTests
+    {
+        [Fact]
+        public void GravarEventoEscreveEntradaLegivelComTextoETipo()
+        {
+            string mensagem = "falha de teste " + Guid.NewGuid();
+
+            EventoWindows.GravarEvento("ZaldeTorTestes", "OrigemTestes", mensagem, EventLogEntryType.Warning);
+
+            var entrada = new EventLog("ZaldeTorTestes").Entries.Cast<EventLogEntry>().Single(e => e.Message == mensagem);
+            Assert.Equal(EventLogEntryType.Warning, entrada.EntryType);
+            Assert.Equal("OrigemTestes", entrada.Source);
+        }
+    }
+}
