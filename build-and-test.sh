@@ -1,7 +1,7 @@
 #!/bin/sh
 # Builds everything in Backend.sln (library, service, stand-ins, example, tests), then runs the tests
 # under Mono. Event-log entries written by the tests land in build/eventlog. Tests that need
-# PostgreSQL connect with ZALDETOR_TEST_DB (default: the database that .ci/run prepares).
+# PostgreSQL use the database that .ci/run prepares.
 set -e
 cd "$(dirname "$0")"
 dotnet build Backend.sln
