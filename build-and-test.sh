@@ -5,7 +5,7 @@
 set -e
 cd "$(dirname "$0")"
 dotnet build Backend.sln
-mkdir -p build/eventlog
+rm -rf build/eventlog && mkdir -p build/eventlog
 export MONO_EVENTLOG_TYPE="local:$PWD/build/eventlog"
 packages=$(dotnet nuget locals global-packages --list | sed 's/^global-packages: //')
 mono "$packages/xunit.runner.console/2.9.3/tools/net48/xunit.console.exe" tests/bin/Debug/net48/Tests.dll

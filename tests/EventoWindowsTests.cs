@@ -14,11 +14,11 @@ namespace Tests
         {
             string mensagem = "falha de teste " + Guid.NewGuid();
 
-            EventoWindows.GravarEvento("ZaldeTorTestes", "OrigemTestes", mensagem, EventLogEntryType.Warning);
+            EventoWindows.GravarEvento("ZaldeTor", "ServicoProcessarDocumentoEletronico", mensagem, EventLogEntryType.Warning);
 
-            var entrada = new EventLog("ZaldeTorTestes").Entries.Cast<EventLogEntry>().Single(e => e.Message == mensagem);
+            var entrada = new EventLog("ZaldeTor").Entries.Cast<EventLogEntry>().Single(e => e.Message == mensagem);
             Assert.Equal(EventLogEntryType.Warning, entrada.EntryType);
-            Assert.Equal("OrigemTestes", entrada.Source);
+            Assert.Equal("ServicoProcessarDocumentoEletronico", entrada.Source);
         }
     }
 }
