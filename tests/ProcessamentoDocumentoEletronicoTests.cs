@@ -66,9 +66,10 @@ namespace Tests
             Assert.Equal(1, enviado.qtdtentativatransmissao);
             Assert.NotNull(enviado.numeroreciboentrega);
             Assert.NotNull(enviado.dtenvio);
-            string xmlenvio = Xml().xmlenvio;
+            xmldocumentoeletronicolote xmlEnviado = Xml();
+            string xmlenvio = xmlEnviado.xmlenvio;
             Assert.StartsWith("<enviCTe xmlns=\"http://www.portalfiscal.inf.br/cte\" versao=\"4.00\"><idLote>10</idLote>" + Documento(ChaveValida), xmlenvio);
-            Assert.Contains(enviado.numeroreciboentrega.ToString(), Xml().xmlretornoenvio);
+            Assert.Contains(enviado.numeroreciboentrega.ToString(), xmlEnviado.xmlretornoenvio);
 
             documentoeletronicolote processado = Passar();
             Assert.Equal(3, processado.situacao);
@@ -86,8 +87,9 @@ namespace Tests
 
             Passar();
             Assert.Equal(3, Passar().situacao);
-            Assert.Contains("<chCTe>123</chCTe><dhRecbto>", Xml().xmlretornoprocessamento);
-            Assert.Contains("<cStat>236</cStat>", Xml().xmlretornoprocessamento);
+            string retorno = Xml().xmlretornoprocessamento;
+            Assert.Contains("<chCTe>123</chCTe><dhRecbto>", retorno);
+            Assert.Contains("<cStat>236</cStat>", retorno);
         }
 
         [Fact]
