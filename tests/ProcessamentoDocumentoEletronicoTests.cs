@@ -11,9 +11,10 @@ using Xunit;
 namespace Tests
 {
     // Against the test database of App.config and the CT-e stand-in on the port of its URLs.
+    [Collection("BancoDeTeste")]
     public class ProcessamentoDocumentoEletronicoTests : IDisposable
     {
-        private const string ChaveValida = "35261212345678000195570010000000011000000019";
+        internal const string ChaveValida = "35261212345678000195570010000000011000000019";
         private readonly NpgsqlConnection conexao = new NpgsqlConnection(ConfigurationManager.ConnectionStrings["ConnDB"].ConnectionString);
         private readonly ProcessamentoDocumentoEletronico processamento = new ProcessamentoDocumentoEletronico();
         private ServidorCTe servidor;
@@ -31,14 +32,14 @@ namespace Tests
             conexao.Dispose();
         }
 
-        private void CriarLote(params string[] documentos)
+        internal void CriarLote(params string[] documentos)
         {
             conexao.Execute("INSERT INTO public.documentoeletronicolote (grupo, empresa, uf, tipodocumento, numerolote, dtinc, situacao, versaolayout) VALUES (1, 1, 'SP', 57, 10, now(), 1, '4.00')");
             for (int i = 0; i < documentos.Length; i++)
                 conexao.Execute("INSERT INTO public.xmldocumentoeletronicolote_documento (grupo, empresa, uf, tipodocumento, numerolote, sequencia, xmldocumento) VALUES (1, 1, 'SP', 57, 10, @sequencia, @xmldocumento)", new { sequencia = i + 1, xmldocumento = documentos[i] });
         }
 
-        private static string Documento(string pChave)
+        internal static string Documento(string pChave)
         {
             return "<CTe xmlns=\"http://www.portalfiscal.inf.br/cte\"><infCte Id=\"CTe" + pChave + "\" versao=\"4.00\"/></CTe>";
         }

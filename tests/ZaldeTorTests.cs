@@ -1,15 +1,54 @@
+using System;
+using System.Configuration;
+using System.Diagnostics;
 using System.Reflection;
+using System.Threading;
+using Dapper;
+using Npgsql;
 using Xunit;
 
 namespace Tests
 {
-    // The connection string that the service writes with its errors: the password never shows.
+    // The service's loop (OnStart, its passes, OnStop) and the connection string that it writes with its errors.
+    [Collection("BancoDeTeste")]
     public class ZaldeTorTests
     {
-        private static string OcultarSenha(string pConexao)
+        private static object Invocar(object pObjeto, string pMetodo, params object[] pParametros)
         {
-            MethodInfo metodo = typeof(ZaldeTor.ZaldeTor).GetMethod("OcultarSenha", BindingFlags.NonPublic | BindingFlags.Static);
-            return (string)metodo.Invoke(null, new object[] { pConexao });
+            MethodInfo metodo = typeof(ZaldeTor.ZaldeTor).GetMethod(pMetodo, BindingFlags.NonPublic | BindingFlags.Static | BindingFlags.Instance);
+            return metodo.Invoke(pObjeto, pParametros);
+        }
+
+        [Fact]
+        public void ServicoProcessaLoteEmPassagensEEncerraAoParar()
+        {
+            using (ProcessamentoDocumentoEletronicoTests banco = new ProcessamentoDocumentoEletronicoTests())
+            using (NpgsqlConnection conexao = new NpgsqlConnection(ConfigurationManager.ConnectionStrings["ConnDB"].ConnectionString))
+            {
+                conexao.Execute("INSERT INTO public.parametrosistema (tempopadraoprocessamento, tipointervaloprocessamento) VALUES (1, 2)");
+                banco.CriarLote(ProcessamentoDocumentoEletronicoTests.Documento(ProcessamentoDocumentoEletronicoTests.ChaveValida));
+
+                ZaldeTor.ZaldeTor servico = new ZaldeTor.ZaldeTor();
+                Invocar(servico, "OnStart", new object[] { new string[0] });
+                Stopwatch relogio = Stopwatch.StartNew();
+                int situacao;
+                while ((situacao = conexao.QuerySingle<int>("SELECT situacao FROM public.documentoeletronicolote")) != 3 && relogio.Elapsed < TimeSpan.FromSeconds(15))
+                    Thread.Sleep(100);
+
+                Thread parada = new Thread(() => Invocar(servico, "OnStop")) { IsBackground = true };
+                parada.Start();
+                Assert.True(parada.Join(TimeSpan.FromSeconds(10)), "OnStop did not return");
+                Assert.Equal(3, situacao);
+                Assert.Equal(104, conexao.QuerySingle<int>("SELECT codigostatusresposta FROM public.documentoeletronicolote"));
+            }
+        }
+
+        [Theory]
+        [InlineData(1, 180)]
+        [InlineData(2, 3)]
+        public void BuscaTempoPadraoEmMinutosNoTipoUmSenaoEmSegundos(int pTipoIntervalo, int pSegundos)
+        {
+            Assert.Equal(TimeSpan.FromSeconds(pSegundos), Invocar(new ZaldeTor.ZaldeTor(), "BuscaTempoPadrao", 3, pTipoIntervalo));
         }
 
         [Theory]
@@ -18,7 +57,7 @@ namespace Tests
         [InlineData("Host=localhost;Password", "")]
         public void OcultarSenhaTrocaASenhaPorAsteriscos(string pConexao, string pEsperado)
         {
-            Assert.Equal(pEsperado, OcultarSenha(pConexao));
+            Assert.Equal(pEsperado, Invocar(null, "OcultarSenha", pConexao));
         }
     }
 }
