@@ -15,7 +15,7 @@ namespace Tests
     public class ProcessamentoDocumentoEletronicoTests : IDisposable
     {
         internal const string ChaveValida = "35261212345678000195570010000000011000000019";
-        private readonly NpgsqlConnection conexao = new NpgsqlConnection(ConfigurationManager.ConnectionStrings["ConnDB"].ConnectionString);
+        internal readonly NpgsqlConnection conexao = new NpgsqlConnection(ConfigurationManager.ConnectionStrings["ConnDB"].ConnectionString);
         private readonly ProcessamentoDocumentoEletronico processamento = new ProcessamentoDocumentoEletronico();
         private ServidorCTe servidor;
 
@@ -48,6 +48,11 @@ namespace Tests
         {
             processamento.ExecutarProcedimento();
             processamento.RemoveThreadLista(null);
+            return Lote();
+        }
+
+        internal documentoeletronicolote Lote()
+        {
             return conexao.QuerySingle<documentoeletronicolote>("SELECT * FROM public.documentoeletronicolote");
         }
 

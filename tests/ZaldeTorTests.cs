@@ -1,10 +1,9 @@
 using System;
-using System.Configuration;
 using System.Diagnostics;
 using System.Reflection;
 using System.Threading;
 using Dapper;
-using Npgsql;
+using Repositorio.Entidades.Repositorios;
 using Xunit;
 
 namespace Tests
@@ -23,23 +22,22 @@ namespace Tests
         public void ServicoProcessaLoteEmPassagensEEncerraAoParar()
         {
             using (ProcessamentoDocumentoEletronicoTests banco = new ProcessamentoDocumentoEletronicoTests())
-            using (NpgsqlConnection conexao = new NpgsqlConnection(ConfigurationManager.ConnectionStrings["ConnDB"].ConnectionString))
             {
-                conexao.Execute("INSERT INTO public.parametrosistema (tempopadraoprocessamento, tipointervaloprocessamento) VALUES (1, 2)");
+                banco.conexao.Execute("INSERT INTO public.parametrosistema (tempopadraoprocessamento, tipointervaloprocessamento) VALUES (1, 2)");
                 banco.CriarLote(ProcessamentoDocumentoEletronicoTests.Documento(ProcessamentoDocumentoEletronicoTests.ChaveValida));
 
                 ZaldeTor.ZaldeTor servico = new ZaldeTor.ZaldeTor();
                 Invocar(servico, "OnStart", new object[] { new string[0] });
                 Stopwatch relogio = Stopwatch.StartNew();
-                int situacao;
-                while ((situacao = conexao.QuerySingle<int>("SELECT situacao FROM public.documentoeletronicolote")) != 3 && relogio.Elapsed < TimeSpan.FromSeconds(15))
+                documentoeletronicolote lote;
+                while ((lote = banco.Lote()).situacao != 3 && relogio.Elapsed < TimeSpan.FromSeconds(15))
                     Thread.Sleep(100);
 
                 Thread parada = new Thread(() => Invocar(servico, "OnStop")) { IsBackground = true };
                 parada.Start();
                 Assert.True(parada.Join(TimeSpan.FromSeconds(10)), "OnStop did not return");
-                Assert.Equal(3, situacao);
-                Assert.Equal(104, conexao.QuerySingle<int>("SELECT codigostatusresposta FROM public.documentoeletronicolote"));
+                Assert.Equal(3, lote.situacao);
+                Assert.Equal(104, lote.codigostatusresposta);
             }
         }
 
