@@ -33,12 +33,36 @@ namespace Tests
                 while ((lote = banco.Lote()).situacao != 3 && relogio.Elapsed < TimeSpan.FromSeconds(15))
                     Thread.Sleep(100);
 
-                Thread parada = new Thread(() => Invocar(servico, "OnStop")) { IsBackground = true };
-                parada.Start();
-                Assert.True(parada.Join(TimeSpan.FromSeconds(10)), "OnStop did not return");
+                Assert.True(Parar(servico), "OnStop did not return");
                 Assert.Equal(3, lote.situacao);
                 Assert.Equal(104, lote.codigostatusresposta);
             }
+        }
+
+        [Fact]
+        public void ServicoEncerraAoPararSemEsperarOIntervalo()
+        {
+            using (ProcessamentoDocumentoEletronicoTests banco = new ProcessamentoDocumentoEletronicoTests())
+            {
+                banco.conexao.Execute("INSERT INTO public.parametrosistema (tempopadraoprocessamento, tipointervaloprocessamento) VALUES (1, 1)");
+                banco.CriarLote(ProcessamentoDocumentoEletronicoTests.Documento(ProcessamentoDocumentoEletronicoTests.ChaveValida));
+
+                ZaldeTor.ZaldeTor servico = new ZaldeTor.ZaldeTor();
+                Invocar(servico, "OnStart", new object[] { new string[0] });
+                Stopwatch relogio = Stopwatch.StartNew();
+                while (banco.Lote().situacao != 2 && relogio.Elapsed < TimeSpan.FromSeconds(15))
+                    Thread.Sleep(100);
+
+                Assert.True(Parar(servico), "OnStop waited out the one-minute interval");
+                Assert.Equal(2, banco.Lote().situacao);
+            }
+        }
+
+        private static bool Parar(ZaldeTor.ZaldeTor pServico)
+        {
+            Thread parada = new Thread(() => Invocar(pServico, "OnStop")) { IsBackground = true };
+            parada.Start();
+            return parada.Join(TimeSpan.FromSeconds(10));
         }
 
         [Theory]

@@ -14,6 +14,7 @@ namespace ZaldeTor
     {
         Thread threadServico;
         bool bNonStop = true;
+        readonly ManualResetEvent eventoParada = new ManualResetEvent(false);
         public ZaldeTor()
         {
             InitializeComponent();
@@ -41,6 +42,7 @@ namespace ZaldeTor
         protected override void OnStop()
         {
             bNonStop = false;
+            eventoParada.Set();
             // esperar a thread se encerrar
             threadServico.Join();
         }
@@ -76,7 +78,7 @@ namespace ZaldeTor
 
                 if (bNonStop)
                 {
-                    Thread.Sleep(this.BuscaTempoPadrao(iTempo, iTipoIntervalo));
+                    eventoParada.WaitOne(this.BuscaTempoPadrao(iTempo, iTipoIntervalo));
                 }                
             }
 
