@@ -29,11 +29,11 @@ namespace Repositorio.Entidades.Repositorios
         [Required(ErrorMessage="O campo ativoexecucaoservico não foi definido.")]
         public int ativoexecucaoservico { get; set; }
         /// <summary>
-        /// intervaloexecucao is a public field rather than a property, initialised to 1, so each
-        /// new instance starts at 1 instead of 0 until it is assigned.
+        /// intervaloexecucao is initialised to 1, so each new instance starts at 1 instead of 0
+        /// until it is assigned.
         /// </summary>
         [Required(ErrorMessage="O campo intervaloexecucao não foi definido.")]
-        public int intervaloexecucao = 1;
+        public int intervaloexecucao { get; set; } = 1;
         [Required(ErrorMessage="O campo dtinc não foi definido.")]
         public System.DateTime dtinc { get; set; }
         public Nullable<System.DateTime> dtalt { get; set; }
