@@ -23,17 +23,10 @@ namespace Tests
         {
             using (ProcessamentoDocumentoEletronicoTests banco = new ProcessamentoDocumentoEletronicoTests())
             {
-                banco.conexao.Execute("INSERT INTO public.parametrosistema (tempopadraoprocessamento, tipointervaloprocessamento) VALUES (1, 2)");
-                banco.CriarLote(ProcessamentoDocumentoEletronicoTests.Documento(ProcessamentoDocumentoEletronicoTests.ChaveValida));
-
-                ZaldeTor.ZaldeTor servico = new ZaldeTor.ZaldeTor();
-                Invocar(servico, "OnStart", new object[] { new string[0] });
-                Stopwatch relogio = Stopwatch.StartNew();
-                documentoeletronicolote lote;
-                while ((lote = banco.Lote()).situacao != 3 && relogio.Elapsed < TimeSpan.FromSeconds(15))
-                    Thread.Sleep(100);
+                ZaldeTor.ZaldeTor servico = IniciarAteSituacao(banco, 1, 2, 3);
 
                 Assert.True(Parar(servico), "OnStop did not return");
+                documentoeletronicolote lote = banco.Lote();
                 Assert.Equal(3, lote.situacao);
                 Assert.Equal(104, lote.codigostatusresposta);
             }
@@ -44,18 +37,25 @@ namespace Tests
         {
             using (ProcessamentoDocumentoEletronicoTests banco = new ProcessamentoDocumentoEletronicoTests())
             {
-                banco.conexao.Execute("INSERT INTO public.parametrosistema (tempopadraoprocessamento, tipointervaloprocessamento) VALUES (1, 1)");
-                banco.CriarLote(ProcessamentoDocumentoEletronicoTests.Documento(ProcessamentoDocumentoEletronicoTests.ChaveValida));
-
-                ZaldeTor.ZaldeTor servico = new ZaldeTor.ZaldeTor();
-                Invocar(servico, "OnStart", new object[] { new string[0] });
-                Stopwatch relogio = Stopwatch.StartNew();
-                while (banco.Lote().situacao != 2 && relogio.Elapsed < TimeSpan.FromSeconds(15))
-                    Thread.Sleep(100);
+                ZaldeTor.ZaldeTor servico = IniciarAteSituacao(banco, 1, 1, 2);
 
                 Assert.True(Parar(servico), "OnStop waited out the one-minute interval");
                 Assert.Equal(2, banco.Lote().situacao);
             }
+        }
+
+        /// <summary>With that parameter row and one pending batch, starts the service and waits up to 15 s for the batch to reach pSituacao.</summary>
+        private static ZaldeTor.ZaldeTor IniciarAteSituacao(ProcessamentoDocumentoEletronicoTests pBanco, int pTempo, int pTipoIntervalo, int pSituacao)
+        {
+            pBanco.conexao.Execute("INSERT INTO public.parametrosistema (tempopadraoprocessamento, tipointervaloprocessamento) VALUES (@pTempo, @pTipoIntervalo)", new { pTempo, pTipoIntervalo });
+            pBanco.CriarLote(ProcessamentoDocumentoEletronicoTests.Documento(ProcessamentoDocumentoEletronicoTests.ChaveValida));
+
+            ZaldeTor.ZaldeTor servico = new ZaldeTor.ZaldeTor();
+            Invocar(servico, "OnStart", new object[] { new string[0] });
+            Stopwatch relogio = Stopwatch.StartNew();
+            while (pBanco.Lote().situacao != pSituacao && relogio.Elapsed < TimeSpan.FromSeconds(15))
+                Thread.Sleep(100);
+            return servico;
         }
 
         private static bool Parar(ZaldeTor.ZaldeTor pServico)
