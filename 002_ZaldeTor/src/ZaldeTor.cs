@@ -54,12 +54,12 @@ namespace ZaldeTor
             int iTempo = 1;
             int iTipoIntervalo = 1;
 
-            ProcessamentoDocumentoEletronico obj = new ProcessamentoDocumentoEletronico();
+            ProcessamentoDocumentoEletronico processamento = new ProcessamentoDocumentoEletronico();
             while (bNonStop)
             {
                 try
                 {
-                    obj.ExecutarProcedimento();
+                    processamento.ExecutarProcedimento();
                 }
                 catch (Exception e)
                 {
@@ -70,10 +70,10 @@ namespace ZaldeTor
                     EventoWindows.GravarEvento("ZaldeTor", "ServicoProcessarDocumentoEletronico", string.Format("Message: {0};\r\n InnerException: {1};\r\n StackTrace: {2};\r\n Conexao: {3}", Message, InnerException, StackTrace, Conn), EventLogEntryType.Error);
                 }
 
-                if (obj.ParametroSistema != null)
+                if (processamento.ParametroSistema != null)
                 {
-                    iTempo = obj.ParametroSistema.TempoPadraoProcessamento;
-                    iTipoIntervalo = obj.ParametroSistema.TipoIntervaloProcessamento;
+                    iTempo = processamento.ParametroSistema.TempoPadraoProcessamento;
+                    iTipoIntervalo = processamento.ParametroSistema.TipoIntervaloProcessamento;
                 }
 
                 if (bNonStop)
@@ -84,8 +84,8 @@ namespace ZaldeTor
 
             if (!bNonStop)
             {
-                obj.bNonStop = false;
-                obj.RemoveThreadLista(null);
+                processamento.bNonStop = false;
+                processamento.RemoveThreadLista(null);
             }
         }
 
