@@ -89,7 +89,7 @@ namespace ZaldeTor
             }
         }
 
-        private TimeSpan BuscaTempoPadrao(int pTempoMinuto, int pTipoIntervalo)
+        private TimeSpan BuscaTempoPadrao(int pTempo, int pTipoIntervalo)
         {
             TimeSpan TempoIntervalo = new TimeSpan();
             try
@@ -97,11 +97,11 @@ namespace ZaldeTor
                 //Busca Tipo Tempo (Minuto ou Segundo)
                 if (pTipoIntervalo == 1)
                 {
-                    TempoIntervalo = new TimeSpan(0, pTempoMinuto, 0);
+                    TempoIntervalo = new TimeSpan(0, pTempo, 0);
                 }
                 else
                 {
-                    TempoIntervalo = new TimeSpan(0, 0, pTempoMinuto);
+                    TempoIntervalo = new TimeSpan(0, 0, pTempo);
                 }
             }
             catch (Exception e)
