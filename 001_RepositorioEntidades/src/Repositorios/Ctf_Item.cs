@@ -18,66 +18,66 @@ namespace Repositorio.Entidades.Repositorios
 	    /// NullReferenceException is thrown.
 	    /// </summary>
 	    public override notafiscalsimples_item TransformaPreItemEmNotaFiscalSimplesItem(
-	        notafiscalsimples_item pPreNotaItem, 
+	        notafiscalsimples_item pNotaItem, 
 	        pre_notafiscalsimples_item prenota_item, 
 	        pre_notafiscalsimples prenota)
 	    {
-	        pPreNotaItem.grupo = prenota_item.grupo;
-	        pPreNotaItem.empresa = prenota_item.empresa;
-	        pPreNotaItem.filial = prenota_item.filial;
-	        pPreNotaItem.unidade = prenota_item.unidade;
-	        pPreNotaItem.diferenciadorsequencia = prenota_item.diferenciadorsequencia;
-	        pPreNotaItem.sequenciaitem = prenota_item.sequenciaitem;
-	        pPreNotaItem.dtinc = prenota_item.dtinc;
-	        pPreNotaItem.produto = prenota_item.produto;
-	        pPreNotaItem.grupoproduto = prenota_item.grupoproduto;
-	        pPreNotaItem.subgrupoproduto = prenota_item.subgrupoproduto;
+	        pNotaItem.grupo = prenota_item.grupo;
+	        pNotaItem.empresa = prenota_item.empresa;
+	        pNotaItem.filial = prenota_item.filial;
+	        pNotaItem.unidade = prenota_item.unidade;
+	        pNotaItem.diferenciadorsequencia = prenota_item.diferenciadorsequencia;
+	        pNotaItem.sequenciaitem = prenota_item.sequenciaitem;
+	        pNotaItem.dtinc = prenota_item.dtinc;
+	        pNotaItem.produto = prenota_item.produto;
+	        pNotaItem.grupoproduto = prenota_item.grupoproduto;
+	        pNotaItem.subgrupoproduto = prenota_item.subgrupoproduto;
 	        // A null basepara on the draft is stored as 0.
-	        pPreNotaItem.basepara = prenota_item.basepara ?? 0;
-	        pPreNotaItem.tipocombustivel = prenota_item.tipocombustivel;
-	        pPreNotaItem.reduzido = prenota_item.reduzido;
-	        pPreNotaItem.centrocusto = prenota_item.centrocusto;
-	        pPreNotaItem.complementodescricaoproduto = prenota.complementodescricaoproduto;
-	        pPreNotaItem.quantidade = prenota_item.quantidade;
-	        pPreNotaItem.tipocombustivel = prenota_item.tipocombustivel;
+	        pNotaItem.basepara = prenota_item.basepara ?? 0;
+	        pNotaItem.tipocombustivel = prenota_item.tipocombustivel;
+	        pNotaItem.reduzido = prenota_item.reduzido;
+	        pNotaItem.centrocusto = prenota_item.centrocusto;
+	        pNotaItem.complementodescricaoproduto = prenota.complementodescricaoproduto;
+	        pNotaItem.quantidade = prenota_item.quantidade;
+	        pNotaItem.tipocombustivel = prenota_item.tipocombustivel;
 
 	        // Prices, including the discount, are copied only when both valorunitario and
 	        // valortotal are null on the target. For example, a target with valorunitario 5 and no
 	        // total keeps 5 and gets no total or discount from the draft.
-	        if(!pPreNotaItem.valorunitario.HasValue)
+	        if(!pNotaItem.valorunitario.HasValue)
 	        {
-	            if(!pPreNotaItem.valortotal.HasValue)
+	            if(!pNotaItem.valortotal.HasValue)
 	            {
-	                pPreNotaItem.valorunitario = prenota_item.valorunitario;
-	                pPreNotaItem.valortotal = prenota_item.valortotal;
-	                pPreNotaItem.valordesconto = prenota_item.valordesconto;
+	                pNotaItem.valorunitario = prenota_item.valorunitario;
+	                pNotaItem.valortotal = prenota_item.valortotal;
+	                pNotaItem.valordesconto = prenota_item.valordesconto;
 	            }
 	        }
-	        return pPreNotaItem;
+	        return pNotaItem;
 	    }
 
 	    /// <summary>
 	    /// Sets fixed values on four fields and overwrites anything the item already held.
 	    /// </summary>
-	    public override notafiscalsimples_item atribuiValoresPadrao(notafiscalsimples_item pPreNotaItem)
+	    public override notafiscalsimples_item atribuiValoresPadrao(notafiscalsimples_item pNotaItem)
 	    {
-	        pPreNotaItem.tipo = 1;
-	        pPreNotaItem.ratearcentrocusto = 2;
-	        pPreNotaItem.valordescontomoedautilizada = 0;
-	        pPreNotaItem.combustivelrefrigeracaopara = 2;
-	        return pPreNotaItem;
+	        pNotaItem.tipo = 1;
+	        pNotaItem.ratearcentrocusto = 2;
+	        pNotaItem.valordescontomoedautilizada = 0;
+	        pNotaItem.combustivelrefrigeracaopara = 2;
+	        return pNotaItem;
 	    }
 
-	    public override notafiscalsimples_item atribuiValoresCadVinParamTipDoc(notafiscalsimples_item pPreNotaItem, 
+	    public override notafiscalsimples_item atribuiValoresCadVinParamTipDoc(notafiscalsimples_item pNotaItem, 
 	        cadastro_vinculo_parametrotipodocumento pCadVinParamTipDoc)
 	    {
 	        // Starts at 2 so the field is set even when no parameter record is passed. A non-null
 	        // record replaces it with its compoesomentecustoacertoviagemimportacaopedagio value.
-	        pPreNotaItem.compoesomentecustoacertoviagem = 2;
+	        pNotaItem.compoesomentecustoacertoviagem = 2;
             if(pCadVinParamTipDoc != null)
-                pPreNotaItem.compoesomentecustoacertoviagem =
+                pNotaItem.compoesomentecustoacertoviagem =
                     pCadVinParamTipDoc.compoesomentecustoacertoviagemimportacaopedagio;
-            return pPreNotaItem;
+            return pNotaItem;
 	    }
 	}
 }

@@ -79,21 +79,21 @@ namespace Repositorio.Entidades.Repositorios
 
 		public int compoesomentecustoacertoviagem  {get; set;}
 
-		public virtual notafiscalsimples_item TransformaPreItemEmNotaFiscalSimplesItem(notafiscalsimples_item pPreNotaItem,
+		public virtual notafiscalsimples_item TransformaPreItemEmNotaFiscalSimplesItem(notafiscalsimples_item pNotaItem,
 			pre_notafiscalsimples_item prenota_item, pre_notafiscalsimples prenota)
 		{
-			return pPreNotaItem;
+			return pNotaItem;
 		}
 
-		public virtual notafiscalsimples_item atribuiValoresPadrao(notafiscalsimples_item pPreNotaItem)
+		public virtual notafiscalsimples_item atribuiValoresPadrao(notafiscalsimples_item pNotaItem)
 		{
-			return pPreNotaItem;
+			return pNotaItem;
 		}
 
-		public virtual notafiscalsimples_item atribuiValoresCadVinParamTipDoc(notafiscalsimples_item pPreNotaItem,
+		public virtual notafiscalsimples_item atribuiValoresCadVinParamTipDoc(notafiscalsimples_item pNotaItem,
 			cadastro_vinculo_parametrotipodocumento pCadVinParamTipDoc)
 		{
-			return pPreNotaItem;
+			return pNotaItem;
 		}
 	}
 }
