@@ -8,6 +8,8 @@ using ZaldeTor;
 
 namespace Tests
 {
+    // GravarConfiguracao saves into the tests' own config, which the BancoDeTeste tests read.
+    [Collection("BancoDeTeste")]
     public class ProjectInstallerTests
     {
         [Theory]
